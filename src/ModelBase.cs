@@ -1,0 +1,7 @@
+namespace Telvenor.Model.General
+{
+    public class ModelBase
+    {
+        public long Id { get; set; }
+    }
+}
